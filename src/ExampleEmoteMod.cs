@@ -1387,8 +1387,8 @@ namespace Lethal_Company_CustomEmotesAPI_Template_Mod
             customEmoteParams.startPref = -1;
             customEmoteParams.joinPref = -1;
             customEmoteParams.joinSpots = null;
-            customEmoteParams.internalName = "Normal Guy 2";
-            customEmoteParams.displayName = "Normal Guy 2";
+            customEmoteParams.internalName = "Navalny Leha";
+            customEmoteParams.displayName = "Navalny Leha";
             customEmoteParams.lockType = AnimationClipParams.LockType.headBobbing;
             customEmoteParams.willGetClaimedByDMCA = false;
             customEmoteParams.audioLevel = 1f;

@@ -126,8 +126,8 @@ namespace ExampleEmoteModTests
             Assert.Equal(new[] { HumanBodyBones.LeftUpperLeg, HumanBodyBones.RightUpperLeg }, run["BaldWin"].rootBonesToIgnore);
             Assert.Equal(new[] { HumanBodyBones.Neck, HumanBodyBones.Spine, HumanBodyBones.Hips }, run["BaldWin"].soloBonesToIgnore);
             Assert.Single(run.Emotes.Values, emote => emote.rootBonesToIgnore != null || emote.soloBonesToIgnore != null);
-            // "Normal Guy 2" is imported twice; the second import, with the navalny clip, is dropped.
             Assert.Equal(new[] { "normalguy2" }, Names(run["Normal Guy 2"].primaryAnimationClips));
+            Assert.Equal(new[] { "navalny" }, Names(run["Navalny Leha"].primaryAnimationClips));
         }
 
         [Fact]
